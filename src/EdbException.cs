@@ -16,9 +16,9 @@ namespace PrinoVex.Recovery.Edb
         /// NoInlining keeps this constructor as its own frame in stack traces.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public EdbException(uint p_intErrorCode, string p_strErrorMsg): base(p_strErrorMsg)
+        public EdbException(uint p_uintErrorCode, string p_strErrorMsg): base(p_strErrorMsg)
         {
-            m_uintErrorCode = p_intErrorCode;
+            m_uintErrorCode = p_uintErrorCode;
             m_strErrorMsg = p_strErrorMsg;
         }
     }
