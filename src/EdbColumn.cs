@@ -8,7 +8,7 @@ namespace PrinoVex.Recovery.Edb
     {
         internal string m_strColName;
         internal string m_strColType;
-        internal string m_strDefualt;
+        internal string m_strDefault;
         internal int m_i32ColOrder;
         internal int m_i32RecordOffset;
         internal int m_i32Length;
